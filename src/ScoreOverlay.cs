@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class ScoreOverlay : UnityEngine.MonoBehaviour
@@ -21,7 +20,7 @@ public class ScoreOverlay : UnityEngine.MonoBehaviour
         UnityEngine.GUI.skin.label.alignment = UnityEngine.TextAnchor.UpperLeft;
         UnityEngine.GUI.skin.label.fontSize = 40;
         UnityEngine.GUI.color = UnityEngine.Color.red;
-        UnityEngine.GUI.Label(new UnityEngine.Rect(800f, 150f, 550f, 500f), RuntimeServices.op_Addition("Total Killed : ", TotalKilled.ToString()));
-        UnityEngine.GUI.Label(new UnityEngine.Rect(800f, 200f, 550f, 500f), RuntimeServices.op_Addition("Total Score : ", TotalScore.ToString()));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(800f, 150f, 550f, 500f), "Total Killed : " + TotalKilled.ToString());
+        UnityEngine.GUI.Label(new UnityEngine.Rect(800f, 200f, 550f, 500f), "Total Score : " + TotalScore.ToString());
     }
 }
